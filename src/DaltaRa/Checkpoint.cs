@@ -73,9 +73,9 @@ namespace DaltaRa
                     if (aPoint.IndexOf('R') > -1 && LonLatpol.Length == 3)
                     {
                         gb.BeginGeometry(OpenGisGeometryType.Point);
-                        // Tokens are lon then lat, but the builder takes lat first, hence index 1
-                        // before index 0.
-                        gb.BeginFigure(Double.Parse(LonLatpol[1].Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), Double.Parse(LonLatpol[0].Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)));
+                        // Tokens are lon then lat, and the builder takes (x, y) with x the longitude,
+                        // hence index 0 before index 1.
+                        gb.BeginFigure(Double.Parse(LonLatpol[0].Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), Double.Parse(LonLatpol[1].Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)));
                         gb.EndFigure();
                         gb.EndGeometry();
                         string rStr = LonLatpol[2];
@@ -92,17 +92,17 @@ namespace DaltaRa
                             latp = Double.Parse(LonLatpol[1].Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
                             lonp = Double.Parse(LonLatpol[0].Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
                             gb.BeginGeometry(OpenGisGeometryType.Polygon);
-                            gb.BeginFigure(latp, lonp);
+                            gb.BeginFigure(lonp, latp);
                             C = 1;
                         }
                         else
                         {
-                            gb.AddLine(Double.Parse(LonLatpol[1].Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), Double.Parse(LonLatpol[0].Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)));
+                            gb.AddLine(Double.Parse(LonLatpol[0].Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), Double.Parse(LonLatpol[1].Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)));
                             if (aPoint == aLine.Last())
                             {
                                 // The ring is closed by repeating the first point, so input need
                                 // not repeat it.
-                                gb.AddLine(latp, lonp);
+                                gb.AddLine(lonp, latp);
                                 gb.EndFigure();
                                 gb.EndGeometry();
                                 var geom = gb.ConstructedGeometry;
