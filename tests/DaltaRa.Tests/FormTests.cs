@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DaltaRa;
+using EmbeddedAssemblyLoader;
+using Microsoft.SqlServer.Types;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -34,5 +36,18 @@ public class FormTests
             ((Button)form.Controls["btnClose"]).PerformClick();
             Assert.True(form.IsDisposed);
         }
+    }
+}
+
+public class AssemblyResolverTests
+{
+    [Fact]
+    public void ServesEmbeddedDllsByFullNameAndNothingElse()
+    {
+        AssemblyResolver resolver = new AssemblyResolver();
+
+        Assert.Equal("Microsoft.SqlServer.Types", resolver.ResolveAssembly(null, new ResolveEventArgs(typeof(SqlGeography).Assembly.FullName)).GetName().Name);
+        Assert.Equal("NetTopologySuite", resolver.ResolveAssembly(null, new ResolveEventArgs(typeof(NetTopologySuite.Geometries.Geometry).Assembly.FullName)).GetName().Name);
+        Assert.Null(resolver.ResolveAssembly(null, new ResolveEventArgs(typeof(FactAttribute).Assembly.FullName)));
     }
 }
