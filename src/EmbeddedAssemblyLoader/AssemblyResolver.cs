@@ -60,7 +60,7 @@ namespace EmbeddedAssemblyLoader
         /// <summary>
         ///  处理附加域对象AssemblyResolve事件
         /// </summary>
-        internal Assembly ResolveAssembly(object c, ResolveEventArgs e)
+        internal Assembly ResolveAssembly(object sender, ResolveEventArgs e)
         {
             #region <未赋值前初始化>
 
@@ -121,14 +121,12 @@ namespace EmbeddedAssemblyLoader
 
             #region <返回程序集>
 
-            string fullName = "";
             string simpleName = "";
             Assembly result = null;
 
             try
             {
-                fullName = e.Name.Trim();
-                simpleName = GetSimpleName(fullName);
+                simpleName = GetSimpleName(e.Name.Trim());
 
                 if (loadedAssemblies[simpleName] != null)
                 {
@@ -144,9 +142,9 @@ namespace EmbeddedAssemblyLoader
             return result;
         }
 
-        internal string GetSimpleName(string b)
+        internal string GetSimpleName(string assemblyName)
         {
-            string name = b.Trim();
+            string name = assemblyName.Trim();
             int commaIndex = name.IndexOf(',');
 
             if (commaIndex >= 0)
