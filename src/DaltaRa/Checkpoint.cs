@@ -55,9 +55,9 @@ namespace DaltaRa
             double lonp = 0;
             // Input looks like "(lon lat,lon lat,...),(...)"; each bracketed group becomes one
             // region.
-            string[] RiPArray = PolStr.Split(new string[] { "(", "),(", ")" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] Regions = PolStr.Split(new string[] { "(", "),(", ")" }, StringSplitOptions.RemoveEmptyEntries);
             
-            foreach (string aRegion in RiPArray)
+            foreach (string aRegion in Regions)
             {
                 SqlGeography sg = new SqlGeography();
                 SqlGeometryBuilder gb = new SqlGeometryBuilder();
